@@ -17,7 +17,7 @@ namespace LicenseServer
         public const string Namespace = "http://activation.vendor.example/webservices";
 
         // The trial registration service's operations; every other one is the serial service's.
-        private static readonly string[] TrialRegOperations = { "SetRegistration", "SetRegistrationFreeProduct", "CheckCompleted", "CompleteRegistration", "ResendVerification", "GetAssemblyInfo" };
+        private static readonly string[] TrialRegOperations = { "SetRegistration", "SetRegistrationFreeProduct", "CheckCompleted", "CompleteRegistration", "ResendVerification" };
 
         // The operations whose result is not a string: they get an empty result element.
         private static readonly string[] EmptyResultOperations = { "PortalGenerateSerial", "PortalGenerateSerialMS", "GetProducts", "PortalGetSerialActivations", "GetSerialServiceInfo" };
