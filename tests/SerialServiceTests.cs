@@ -115,9 +115,13 @@ namespace Security.Tests
             Assert.Equal(new DateTime(2024, 1, 31), info.ExpirationDate);
             Assert.True(info.IsUserActivated);
             Assert.Equal("Product A", info.ProductName);
-            Assert.False(SerialInfo.GetSerialInfoNoUser("SERIAL-1").IsUserActivated);
 
-            Servers.Answer("3|10|false|0|2|20250615|true|Product B");
+            Servers.Answer("3|10|false||true|Product A");
+            SerialInfoData perpetual = SerialInfo.GetSerialInfoNoUser("SERIAL-1");
+            Assert.Equal("Perpetual", perpetual.LicenseType);
+            Assert.False(perpetual.IsUserActivated);
+
+            Servers.Answer("3|10|false||2|20250615|true|Product B");
             SerialInfoData_MS infoMS = SerialInfo.GetSerialInfo_MS("SERIAL-1");
             Assert.Equal("Perpetual", infoMS.LicenseType);
             Assert.False(infoMS.IsExpirationDateValid);
@@ -131,7 +135,7 @@ namespace Security.Tests
         [Fact]
         public void SerialInfoRejectsWrongCountsAndEmptyReplies()
         {
-            Servers.Answer("3|10|false||true|Product A");
+            Servers.Answer("3|10|false|true|Product A");
             Assert.Equal("Expected 6 parameters, got 5", SerialInfo.GetSerialInfo("SERIAL-1").ErrorMessage);
             Assert.Equal("Expected 8 parameters, got 5", SerialInfo.GetSerialInfo_MS("SERIAL-1").ErrorMessage);
 

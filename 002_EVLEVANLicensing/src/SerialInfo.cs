@@ -45,10 +45,7 @@ namespace EVLEVAN.Licensing
                 return serialInfo;
             }
 
-            // RemoveEmptyEntries drops blank fields, so a reply with an empty field, such as no
-            // expiry date for a perpetual license, has fewer parts and fails the count check
-            // below.
-            string[] returnStringArray = returnString.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] returnStringArray = returnString.Split(new string[] { "|" }, StringSplitOptions.None);
 
             // pos0 - used licenses
             // pos1 - total licenses
@@ -125,7 +122,7 @@ namespace EVLEVAN.Licensing
                 return serialInfo;
             }
 
-            string[] returnStringArray = returnString.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] returnStringArray = returnString.Split(new string[] { "|" }, StringSplitOptions.None);
 
             // pos0 - used licenses
             // pos1 - total licenses
@@ -207,7 +204,7 @@ namespace EVLEVAN.Licensing
                 return serialInfo;
             }
 
-            string[] returnStringArray = returnString.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] returnStringArray = returnString.Split(new string[] { "|" }, StringSplitOptions.None);
 
             // pos0 - used licenses
             // pos1 - total licenses
@@ -281,7 +278,7 @@ namespace EVLEVAN.Licensing
                 return serialInfo;
             }
 
-            string[] returnStringArray = returnString.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] returnStringArray = returnString.Split(new string[] { "|" }, StringSplitOptions.None);
 
             // pos0 - used licenses
             // pos1 - total licenses
@@ -362,7 +359,7 @@ namespace EVLEVAN.Licensing
 
             foreach (string returnString in returnArray)
             {
-                string[] activationArray = returnString.Split(new string[] {"|"}, StringSplitOptions.RemoveEmptyEntries);
+                string[] activationArray = returnString.Split(new string[] {"|"}, StringSplitOptions.None);
                 
                 //pos0 - UserSerialActivationID
                 //pos1 - USERID
