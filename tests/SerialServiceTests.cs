@@ -8,7 +8,7 @@ using Xunit;
 namespace Security.Tests
 {
     /// <summary>
-    /// The serial service jobs against the licence server stand-in, which refuses everything.
+    /// The serial service calls against the licence server stand-in, which refuses everything.
     /// </summary>
     public class SerialServiceTests
     {
